@@ -12,7 +12,7 @@ public class Level
 			pauseText = new Text(),
 			resumeButton = new GameObject().AddComponent<Button>(),
 			pauseMenu = new GameObject { activeSelf = false },
-			cams = new[] { new GameObject().AddComponent<Camera>() },
+			cams = new[] { new GameObject().AddComponent<Camera>() }
 		};
 		var deathCam = new GameObject();
 		deathCam.AddComponent<Camera>();

@@ -25,6 +25,8 @@ public class DeathCam : MonoBehaviour {
 	}
 	
 	public void playDeathCam() {
+		GameManager.Instance.others.cams [0].enabled = false;
+		gameObject.SetActive (true);
 	}
 
 	IEnumerator DeathCamPlay() {

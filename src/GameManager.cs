@@ -20,9 +20,16 @@ public class GameManager : MonoBehaviour
 	private void Awake()
 	{
 		Instance = this;
+		Civilian.OnFailed += () =>
+		{
+			gameOver = true;
+			others.deathCam.playDeathCam();
+		};
 	}
 
 	public void Pause()
 	{
+		Time.timeScale = 0f;
+		others.pauseMenu.SetActive(true);
 	}
 }

@@ -1,5 +1,4 @@
-// A plain stand-in for the Unity engine, which is not rebuilt: only what the project calls.
-using System.Collections;
+// Plain stand-in for the Unity engine, which is not rebuilt: only what the project calls.
 using System.Collections.Generic;
 using System.Linq;
 using System.Reflection;
@@ -26,11 +25,7 @@ namespace UnityEngine
 
 		public bool CompareTag(string tag) => this.tag == tag;
 
-		public void SendMessage(string name, object value)
-		{
-			foreach (var component in components)
-				component.Send(name, value);
-		}
+		public void SendMessage(string name, object value) => components.ForEach(component => component.Send(name, value));
 
 		public void SetActive(bool value)
 		{
@@ -48,7 +43,6 @@ namespace UnityEngine
 
 		public static implicit operator bool(Component component) => component != null;
 
-		// Messages are the components' private methods, found by name.
 		internal void Send(string name, object value = null)
 		{
 			var method = GetType().GetMethod(name, BindingFlags.Instance | BindingFlags.NonPublic);
@@ -64,7 +58,7 @@ namespace UnityEngine
 
 		public void Invoke(string name, float time) => Send(name);
 
-		public void StartCoroutine(IEnumerator routine)
+		public void StartCoroutine(System.Collections.IEnumerator routine)
 		{
 			while (routine.MoveNext()) { }
 		}

@@ -76,7 +76,7 @@ namespace UnityEngine
 
 	public struct Color
 	{
-		public float r, g, b, a;
+		public float r, a;
 		public static Color red = new() { r = 1, a = 1 };
 	}
 
